@@ -8,7 +8,7 @@ namespace SldWorks
     /// Dual interface: members are callable through the vtable or by DispId, so the member order
     /// here must match the type library's vtable order or early-bound calls hit the wrong method.
     /// </summary>
-    [ComImport, Guid("83A33D75-27C5-11CE-BFD4-00400513BB57"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short)0x1050)]
+    [ComImport, Guid("83A33D75-27C5-11CE-BFD4-00400513BB57"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFeatMgrView
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
@@ -29,7 +29,7 @@ namespace SldWorks
         Boolean DeleteView();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("9EF72595-1414-46BF-B4BB-B0DA133C893C"), TypeLibType((short)0x1050)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("9EF72595-1414-46BF-B4BB-B0DA133C893C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFaultEntity
     {
         /// <summary>
